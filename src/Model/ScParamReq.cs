@@ -1,0 +1,6 @@
+namespace StationManager.Security.Model
+{
+    public class ScParamReq
+    {
+    }
+}
